@@ -733,5 +733,35 @@ namespace LMHypKernelWrp11
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(252)]
         public virtual extern int LMChooseFontMenuV4([In()] [MarshalAs(UnmanagedType.Struct)] ref object hwnd, [In()] [Out()] ref int logfont, [In()] [Out()] [MarshalAs(UnmanagedType.Struct)] ref object pVarColors, [In()] [Out()] ref int R, [In()] [Out()] ref int G, [In()] [Out()] ref int B, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrlang, [In()] [MarshalAs(UnmanagedType.BStr)] string bstrslang);
+        
+        public virtual extern event _ILMKernelEvents_EventSelectionChangedEventHandler EventSelectionChanged;
+        
+        public virtual extern event _ILMKernelEvents_EventPageChangedEventHandler EventPageChanged;
+        
+        public virtual extern event _ILMKernelEvents_EventPageSavedEventHandler EventPageSaved;
+        
+        public virtual extern event _ILMKernelEvents_EventObjectModifiedEventHandler EventObjectModified;
+        
+        public virtual extern event _ILMKernelEvents_EventObjectMovedEventHandler EventObjectMoved;
+        
+        public virtual extern event _ILMKernelEvents_EventMouseMovedEventHandler EventMouseMoved;
+        
+        public virtual extern event _ILMKernelEvents_EventPaletteChangedEventHandler EventPaletteChanged;
+        
+        public virtual extern event _ILMKernelEvents_EventDoubleClickEventHandler EventDoubleClick;
+        
+        public virtual extern event _ILMKernelEvents_EventTextToolBarMustRefreshEventHandler EventTextToolBarMustRefresh;
+        
+        public virtual extern event _ILMKernelEvents_EventDeactivateAppAcceleratorEventHandler EventDeactivateAppAccelerator;
+        
+        public virtual extern event _ILMKernelEvents_EventActivateAppAcceleratorEventHandler EventActivateAppAccelerator;
+        
+        public virtual extern event _ILMKernelEvents_EventActivateApplicationEventHandler EventActivateApplication;
+        
+        public virtual extern event _ILMKernelEvents_EventActivateDocumentEventHandler EventActivateDocument;
+        
+        public virtual extern event _ILMKernelEvents_EventObjectNameChangedEventHandler EventObjectNameChanged;
+        
+        public virtual extern event _ILMKernelEvents_EventObjectDuplicatedEventHandler EventObjectDuplicated;
     }
 }

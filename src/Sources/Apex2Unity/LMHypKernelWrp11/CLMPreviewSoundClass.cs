@@ -23,5 +23,6 @@ namespace LMHypKernelWrp11
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(4)]
 		public virtual extern void LMStopSound();
+		public virtual extern event _ILMPreviewSoundEvents_EventSoundTerminateEventHandler EventSoundTerminate;
 	}
 }
