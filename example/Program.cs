@@ -17,14 +17,15 @@ static class Program
         Console.WriteLine("added {0} and {1}; page: {2}", button, text, string.Join(", ", (string[])names));
 
         var events = ComEvents.Of<_ILMKernelEvents_Event>(kernel);
-        _ILMKernelEvents_EventPageSavedEventHandler saved = name => Console.WriteLine("page saved as {0}", name);
+        int saves = 0;
+        _ILMKernelEvents_EventPageSavedEventHandler saved = name => Console.WriteLine("page saved as {0} (save {1})", name, ++saves);
         events.EventPageSaved += saved;
         events.EventObjectNameChanged += (oldName, newName) => Console.WriteLine("object renamed from {0} to {1}", oldName, newName);
         kernel.SendEventSave("index.html");
         kernel.NotifyObjectNameChanged(text, "title");
         events.EventPageSaved -= saved;
         kernel.SendEventSave("other.html");
-        Console.WriteLine("handler removed: no event for other.html");
+        Console.WriteLine("handler removed, then other.html saved: {0} save(s) received", saves);
 
         object handle;
         kernel.GetObjectFromName(button, out handle);
