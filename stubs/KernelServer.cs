@@ -12,9 +12,14 @@ namespace LMHypKernelServer
     {
         readonly List<PageObject> page = new List<PageObject>();
 
+        PageObject Find(string name)
+        {
+            return page.Find(o => o.Name == name);
+        }
+
         PageObject Named(string name)
         {
-            var found = page.Find(o => o.Name == name);
+            var found = Find(name);
             if (found == null)
                 throw new ArgumentException("No object is named " + name);
             return found;
@@ -27,13 +32,13 @@ namespace LMHypKernelServer
                 case "AddObject":
                     var type = (string)args[0];
                     int n = 1;
-                    while (page.Exists(o => o.Name == type + n))
+                    while (Find(type + n) != null)
                         n++;
                     var added = new PageObject(type + n, type);
                     page.Add(added);
                     return added.Name;
                 case "IsObjectNameExist":
-                    return page.Exists(o => o.Name == (string)args[0]) ? 1 : 0;
+                    return Find((string)args[0]) != null ? 1 : 0;
                 case "GetListObjectName":
                     args[0] = page.Select(o => o.Name).ToArray();
                     return null;
