@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using LMHypKernelServer;
 using LMHypKernelWrp11;
@@ -97,5 +98,21 @@ public class KernelEventsTests
         events.EventPageChanged -= PageChanged;
         kernel.RaiseEventPageChanged();
         Assert.Equal(3, received.Count);
+    }
+
+    [Fact]
+    public void DisposingTheProviderDisconnectsEveryHandlerUntilOneIsAddedAgain()
+    {
+        events.EventPageChanged += PageChanged;
+        events.EventPageSaved += PageSaved;
+
+        ((IDisposable)events).Dispose();
+        kernel.RaiseEventPageChanged();
+        kernel.SendEventSave("a.html");
+        Assert.Empty(received);
+
+        events.EventPageChanged += PageChanged;
+        kernel.RaiseEventPageChanged();
+        Assert.Equal(new[] { "page changed" }, received);
     }
 }

@@ -47,4 +47,17 @@ public class PreviewSoundTests
         Assert.Throws<FileNotFoundException>(() => sound.LMPlaySound(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".wav")));
         Assert.Equal(0, terminated);
     }
+
+    [Fact]
+    public void DisposingTheProviderDisconnectsItsHandler()
+    {
+        var events = ComEvents.Of<_ILMPreviewSoundEvents_Event>(sound);
+        string file = Path.GetTempFileName();
+        events.EventSoundTerminate += SoundTerminated;
+
+        ((IDisposable)events).Dispose();
+        sound.LMPlaySound(file);
+        File.Delete(file);
+        Assert.Equal(0, terminated);
+    }
 }

@@ -77,7 +77,32 @@ Monitor.Enter(this, ref lockTaken);
         public _ILMPreviewSoundEvents_EventProvider(object RCW)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)RCW;
+            // Dispose runs the finalizer, the GC must not: Mono aborts when a finalizer calls a COM
+            // wrapper that the GC has already finalized.
+            GC.SuppressFinalize(this);
         }
+        ~_ILMPreviewSoundEvents_EventProvider()
+        {
+bool lockTaken = false;
+try {
+Monitor.Enter(this, ref lockTaken);
+
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        int iCount = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < iCount; i++)
+                        {
+                            _ILMPreviewSoundEvents_SinkHelper eventSinkHelper = (_ILMPreviewSoundEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                            this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+} finally { if (lockTaken) Monitor.Exit(this); }
+}
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);

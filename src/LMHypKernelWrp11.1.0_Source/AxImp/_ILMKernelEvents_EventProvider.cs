@@ -795,6 +795,34 @@ namespace LMHypKernelWrp11
         public _ILMKernelEvents_EventProvider(object axContainer)
         {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(axContainer));
+            // Dispose runs the finalizer, the GC must not: Mono aborts when a finalizer calls a COM
+            // wrapper that the GC has already finalized.
+            System.GC.SuppressFinalize(this);
+        }
+        
+        ~_ILMKernelEvents_EventProvider()
+        {
+            lock(this)
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((0 < cnt))
+                    {
+                        do
+                        {
+                            _ILMKernelEvents_SinkHelper currentSink = ((_ILMKernelEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(currentSink.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < cnt));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
         }
         
         public void Dispose()
