@@ -5,7 +5,7 @@ namespace LMHypKernelWrp11
 {
 	[ComImport]
 	[Guid("DE68D4E0-58D9-4490-9DA0-B6EC5B96C5DF")]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[ClassInterface(ClassInterfaceType.None)]
 	public class CLMBranchClass : ILMBranch, CLMBranch
 	{

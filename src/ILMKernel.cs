@@ -1,7 +1,7 @@
 namespace LMHypKernelWrp11 {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("6E1E37E4-00FC-448F-BBC4-A95A1FCE0F73")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ILMKernel {
