@@ -6,7 +6,6 @@ namespace LMHypKernelWrp11
     
     using System;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
     using System.Collections;
     
     
@@ -20,10 +19,8 @@ namespace LMHypKernelWrp11
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            IConnectionPoint pCP = null;
-            Guid IID__ILMKernelEvents = new Guid(0x1dcd9cca,0xee54,0x4f7a,0xb8,0xfc,0xa5,0x97,0x83,0x57,0xaf,0x6e);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__ILMKernelEvents, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            Guid IID__ILMKernelEvents = typeof(_ILMKernelEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID__ILMKernelEvents, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -36,9 +33,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventSelectionChangedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -87,9 +82,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventPageChangedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -138,9 +131,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventPageSavedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -189,9 +180,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventObjectModifiedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -240,9 +229,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventObjectMovedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -291,9 +278,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventMouseMovedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -342,9 +327,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventPaletteChangedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -393,9 +376,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventDoubleClickDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -444,9 +425,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventTextToolBarMustRefreshDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -495,9 +474,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventDeactivateAppAcceleratorDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -546,9 +523,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventActivateAppAcceleratorDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -597,9 +572,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventActivateApplicationDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -648,9 +621,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventActivateDocumentDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -699,9 +670,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventObjectNameChangedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -750,9 +719,7 @@ namespace LMHypKernelWrp11
                     this.Init();
                 }
                 _ILMKernelEvents_SinkHelper Sink = new _ILMKernelEvents_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(Sink, out cookie);
-                Sink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(Sink, out Sink.m_dwCookie);
                 Sink.m_EventObjectDuplicatedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(Sink);
             }
@@ -792,9 +759,9 @@ namespace LMHypKernelWrp11
             }
         }
         
-        public _ILMKernelEvents_EventProvider(object axContainer)
+        public _ILMKernelEvents_EventProvider(object RCW)
         {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(axContainer));
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(RCW));
             // Dispose runs the finalizer, the GC must not: Mono aborts when a finalizer calls a COM
             // wrapper that the GC has already finalized.
             System.GC.SuppressFinalize(this);
