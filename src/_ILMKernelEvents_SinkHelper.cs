@@ -37,11 +37,11 @@ if (m_EventPageChangedDelegate != null)
         return;}
  
         }
-        public void  EventPageSaved(string name          )
+        public void  EventPageSaved(string filename          )
         {
 if (m_EventPageSavedDelegate != null)
     { 
-        m_EventPageSavedDelegate(name);
+        m_EventPageSavedDelegate(filename);
         return;}
             
         }
@@ -53,19 +53,19 @@ if (m_EventObjectModifiedDelegate != null)
         return;}
  
         }
-        public void  EventObjectMoved(bool value          )
+        public void  EventObjectMoved(bool zorderchanged          )
         {
 if (m_EventObjectMovedDelegate != null)
     { 
-        m_EventObjectMovedDelegate(value);
+        m_EventObjectMovedDelegate(zorderchanged);
         return;}
             
         }
-        public void  EventMouseMoved(int value1          ,int value2          ,int value3          ,int value4          ,int value5          ,int value6          ,int value7          ,int value8          ,int value9          )
+        public void  EventMouseMoved(int xscr          ,int yscr          ,int x          ,int y          ,int dodrag          ,int xobj          ,int yobj          ,int wobj          ,int hobj          )
         {
 if (m_EventMouseMovedDelegate != null)
     { 
-        m_EventMouseMovedDelegate(value1,value2,value3,value4,value5,value6,value7,value8,value9);
+        m_EventMouseMovedDelegate(xscr,yscr,x,y,dodrag,xobj,yobj,wobj,hobj);
         return;}
                     
         }
@@ -77,19 +77,19 @@ if (m_EventPaletteChangedDelegate != null)
         return;}
  
         }
-        public void  EventDoubleClick(int value1          ,int value2          ,int value3          )
+        public void  EventDoubleClick(int xscr          ,int yscr          ,int state          )
         {
 if (m_EventDoubleClickDelegate != null)
     { 
-        m_EventDoubleClickDelegate(value1,value2,value3);
+        m_EventDoubleClickDelegate(xscr,yscr,state);
         return;}
                 
         }
-        public void  EventTextToolBarMustRefresh(string text          )
+        public void  EventTextToolBarMustRefresh(string id          )
         {
 if (m_EventTextToolBarMustRefreshDelegate != null)
     { 
-        m_EventTextToolBarMustRefreshDelegate(text);
+        m_EventTextToolBarMustRefreshDelegate(id);
         return;}
             
         }
